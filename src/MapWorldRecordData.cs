@@ -1,0 +1,6 @@
+[System.Serializable]
+public class MapWorldRecordData
+{
+    public int mapID;
+    public float worldRecord;
+}
