@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.Serialization;
 
 [CreateAssetMenu(fileName = "WorldRecordData", menuName = "WorldRecordData", order = 2)]
 public class WorldRecordData : ScriptableObject
